@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using RenriDor;
 
 /// <summary>
 /// This is the root object for the whole form's JSON; keys with spaces or symbols are mapped by

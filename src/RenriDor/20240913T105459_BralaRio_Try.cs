@@ -400,4 +400,11 @@ namespace RenriDor
         
         public string No { get; set; }
     }
+
+    public class QuestionSeventeenAnswer
+    {
+        public string Yes { get; set; }
+        
+        public string No { get; set; }
+    }
 }

@@ -1,4 +1,4 @@
-using Microsoft.Gateway.Service.Utilities;
+using PELLARO_PosP_API.RenriDor;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

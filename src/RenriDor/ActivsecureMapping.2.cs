@@ -1,5 +1,4 @@
-using PELLARO_ActiveDirectory;
-using BralaRio;
+using PELLARO_PosP_API.RenriDor;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

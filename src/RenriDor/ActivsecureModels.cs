@@ -92,9 +92,9 @@ namespace RenriDor
         /// while its JsonProperty key stays unchanged.
         /// </summary>
         [JsonProperty("181220709022021")]
-        public string AdditionalPlanOne { get; set; }
+        public string _181220709022021 { get; set; }
         [JsonProperty("466151925072021")]
-        public string AdditionalPlanTwo { get; set; }
+        public string _466151925072021 { get; set; }
     }
 
     public class PlanDetails
@@ -130,11 +130,11 @@ namespace RenriDor
         /// with no error.
         /// </summary>
         [JsonProperty("1 Year")]
-        public string OneYear { get; set; }
+        public string _1Year { get; set; }
         [JsonProperty("2 Year")]
-        public string TwoYears { get; set; }
+        public string _2Year { get; set; }
         [JsonProperty("3 Years")]
-        public string ThreeYears { get; set; }
+        public string _3Years { get; set; }
     }
 
     /// <summary>
@@ -248,24 +248,24 @@ namespace RenriDor
     public class SupplementalHealthCover
     {
         /// <summary>
-        /// The numeric keys are matched as literal strings, and the property names are positional
-        /// labels only. When the form adds or removes an entry, the attribute key is what has to
-        /// change.
+        /// The numeric keys are matched as literal strings, and the property names repeat them
+        /// after an underscore. When the form adds or removes an entry, the attribute key is what
+        /// has to change.
         /// </summary>
         [JsonProperty("181223809022021")]
-        public string SupplementalCoverOne { get; set; }
+        public string _181223809022021 { get; set; }
         [JsonProperty("181223009022021")]
-        public string SupplementalCoverTwo { get; set; }
+        public string _181223009022021 { get; set; }
         [JsonProperty("181223709022021")]
-        public string SupplementalCoverThree { get; set; }
+        public string _181223709022021 { get; set; }
         [JsonProperty("125901028122020")]
-        public string SupplementalCoverFour { get; set; }
+        public string _125901028122020 { get; set; }
         [JsonProperty("125901328122020")]
-        public string SupplementalCoverFive { get; set; }
+        public string _125901328122020 { get; set; }
         [JsonProperty("125901428122020")]
-        public string SupplementalCoverSix { get; set; }
+        public string _125901428122020 { get; set; }
         [JsonProperty("125901528122020")]
-        public string SupplementalCoverSeven { get; set; }
+        public string _125901528122020 { get; set; }
     }
 
     public class Title

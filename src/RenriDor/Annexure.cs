@@ -335,22 +335,22 @@ namespace RenriDor
     /// those members read back as null.
     /// </summary>
     [JsonProperty("1")]
-        public FamilyMemberDetails MemberOne { get; set; }
+        public FamilyMemberDetails Choice1 { get; set; }
 
     [JsonProperty("2")]
-        public InsuredMemberTwo2 MemberTwo { get; set; }
+        public InsuredMemberTwo2 Choice2 { get; set; }
 
     [JsonProperty("3")]
-        public InsuredMemberThree2 MemberThree { get; set; }
+        public InsuredMemberThree2 Choice3 { get; set; }
 
     [JsonProperty("4")]
-        public InsuredMemberFour2 MemberFour { get; set; }
+        public InsuredMemberFour2 Choice4 { get; set; }
 
     [JsonProperty("5")]
-        public InsuredMemberFive MemberFive { get; set; }
+        public InsuredMemberFive Choice5 { get; set; }
 
     [JsonProperty("6")]
-        public InsuredMemberSix MemberSix { get; set; }
+        public InsuredMemberSix Choice6 { get; set; }
 
     [JsonProperty("Additional Information")]
         public NewAdditionalInformation AdditionalInformation { get; set; }
@@ -508,22 +508,22 @@ namespace RenriDor
     /// fields.
     /// </summary>
     [JsonProperty("1")]
-        public FamilyMemberDetails MemberOne { get; set; }
+        public FamilyMemberDetails Choice1 { get; set; }
 
     [JsonProperty("2")]
-        public InsuredMemberTwo2 MemberTwo { get; set; }
+        public InsuredMemberTwo2 Choice2 { get; set; }
 
     [JsonProperty("3")]
-        public InsuredMemberThree2 MemberThree { get; set; }
+        public InsuredMemberThree2 Choice3 { get; set; }
 
     [JsonProperty("4")]
-        public InsuredMemberFour2 MemberFour { get; set; }
+        public InsuredMemberFour2 Choice4 { get; set; }
 
     [JsonProperty("5")]
-        public InsuredMemberFive MemberFive { get; set; }
+        public InsuredMemberFive Choice5 { get; set; }
 
     [JsonProperty("6")]
-        public InsuredMemberSix MemberSix { get; set; }
+        public InsuredMemberSix Choice6 { get; set; }
     }
 
     public class   NewMemObj
