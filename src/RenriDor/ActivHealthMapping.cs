@@ -11,7 +11,7 @@ namespace RenriDor
     internal partial class ActivHealthMapping
     {
         private string response = string.Empty;
-        private string ActivOneUrl = "https://quote-api.example/NB/Pre/genericFullQuote";
+        private string ActivOneUrl = System.Configuration.ConfigurationManager.AppSettings["ActivHealthUrl"] ?? "https://quote-api.example/NB/Pre/genericFullQuote";
 
         activeoneRequestclass activeoneRequestclass = new activeoneRequestclass();
         activeoneresponse activeoneresponse = new activeoneresponse();

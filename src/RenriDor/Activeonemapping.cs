@@ -10,7 +10,7 @@ namespace RenriDor
     {
 
         private string response = string.Empty;
-        string ActivOneUrl = "https://gateway.example/NB/Pre/activeOne";
+        string ActivOneUrl = System.Configuration.ConfigurationManager.AppSettings["ActivOneUrl"] ?? "https://gateway.example/NB/Pre/activeOne";
         activeoneRequestclass activeoneRequestclass = new activeoneRequestclass();
         APIRequest aPI = new APIRequest();
         DBhelpercs dBhelpercs = new DBhelpercs();

@@ -77,7 +77,7 @@ namespace RenriDor
         /// instance starts with an empty request object and its own HTTP and database helpers.
         /// </summary>
         string response = string.Empty;
-        string ActivSecureUrl = "https://apimuat.insurer.example/policy_nb/Pre/activesecure";
+        string ActivSecureUrl = System.Configuration.ConfigurationManager.AppSettings["ActivSecureUrl"] ?? "https://apimuat.insurer.example/policy_nb/Pre/activesecure";
         ActivsecureReq ActivsecureReq = new ActivsecureReq();
         APIRequest ApiClient = new APIRequest();
         DBhelpercs dBhelpercs = new DBhelpercs();

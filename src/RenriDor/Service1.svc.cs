@@ -25,10 +25,10 @@ namespace RenriDor
         System.ServiceModel.Channels.Message EncryptedReq;
         System.ServiceModel.Channels.Message Decrypted;
         string encryptionKey = "<encryption-key>";
-        string gettokenURl = "https://api-gateway.example/NB/Attributem_GetToken";
-        string processhealthurl = "https://api-gateway.example/NB/Attributem_Processfile";
-        string gettokenURlport = "https://api-gateway.example/NB/Valtevex_Port_get_token";
-        string processhealthport = "https://api-gateway.example/NB/Valtevex_Port_processpdfenc";
+        string gettokenURl = System.Configuration.ConfigurationManager.AppSettings["gettokenURl"] ?? "https://api-gateway.example/NB/Attributem_GetToken";
+        string processhealthurl = System.Configuration.ConfigurationManager.AppSettings["processhealthurl"] ?? "https://api-gateway.example/NB/Attributem_Processfile";
+        string gettokenURlport = System.Configuration.ConfigurationManager.AppSettings["gettokenURlport"] ?? "https://api-gateway.example/NB/Valtevex_Port_get_token";
+        string processhealthport = System.Configuration.ConfigurationManager.AppSettings["processhealthport"] ?? "https://api-gateway.example/NB/Valtevex_Port_processpdfenc";
         string gettokenResponse = string.Empty;
         string gettokenResponseport = string.Empty;
 
