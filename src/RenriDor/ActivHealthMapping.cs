@@ -1,9 +1,12 @@
 using PELLARO_PosP_API.RenriDor;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.ServiceModel.Web;
 using System.Web;
 
 namespace RenriDor
@@ -17,6 +20,7 @@ namespace RenriDor
         activeoneresponse activeoneresponse = new activeoneresponse();
         APIRequest aPI = new APIRequest();
         DBhelpercs dBhelpercs = new DBhelpercs();
+        ActiveoneMapping activeoneMapping = new ActiveoneMapping();
 
         string result = string.Empty;
 
@@ -87,5 +91,339 @@ namespace RenriDor
             return true;
         }
         //----------------------convertDateTime end
+
+        /// <summary>
+        /// Maps one ActivHealth proposal into activeoneRequestclass and posts it to ActivOneUrl
+        /// (the genericFullQuote address), as ActiveoneMapping.activonemapping does for ActivOne
+        /// and with its helpers: a quote number, the gateway's error message, a relationship error
+        /// when both relationships are empty, or a single generic data-level error.
+        /// </summary>
+        public string activhealthmapping(dynamic dynamicrequestlist)
+        {
+            string familySize = WebOperationContext.Current.IncomingRequest.Headers["familySize"];
+            ValtevexActivHealthResponse rootObject = JsonConvert.DeserializeObject<ValtevexActivHealthResponse>(dynamicrequestlist.Newbusiness.ToString());
+            try
+            {
+                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.MemberOne.RelationshipwithProposer))
+                {
+                    ClientCreation clientCreation = new ClientCreation();
+                    clientCreation.AccountType = "PRIMARY";
+                    clientCreation.firstName = rootObject.ClientCreation.firstName.ToString().Trim();
+                    clientCreation.middleName = rootObject.ClientCreation.middleName.ToString().Trim();
+                    clientCreation.lastName = rootObject.ClientCreation.lastName.ToString().Trim();
+                    if (rootObject.ClientCreation.gender.Male == "Yes")
+                    {
+                        clientCreation.salutation = "Mr";
+                        clientCreation.gender = "M";
+                    }
+                    else if (rootObject.ClientCreation.gender.Female == "Yes")
+                    {
+                        clientCreation.salutation = "Mrs";
+                        clientCreation.gender = "F";
+                    }
+                    convertDateTime(rootObject.ClientCreation.dateofBirth.ToString().Trim(), ref result);
+                    clientCreation.dateofBirth = result;
+                    if (rootObject.ClientCreation.maritalStatus.Single == "Yes")
+                    {
+                        clientCreation.maritalStatus = "Single";
+                    }
+                    else if (rootObject.ClientCreation.maritalStatus.Married == "Yes")
+                    {
+                        clientCreation.maritalStatus = "Married";
+                    }
+                    else if (rootObject.ClientCreation.maritalStatus.Divorced == "Yes")
+                    {
+                        clientCreation.maritalStatus = "Divorced";
+                    }
+                    else if (rootObject.ClientCreation.maritalStatus.Widower == "Yes")
+                    {
+                        clientCreation.maritalStatus = "Widow(er)";
+                    }
+                    else if (rootObject.ClientCreation.maritalStatus.Seperated == "Yes")
+                    {
+                        clientCreation.maritalStatus = "Seperated";
+                    }
+                    if (rootObject.ClientCreation.nationality.Indian == "Yes")
+                    {
+                        clientCreation.nationality = "Indian";
+                    }
+                    else if (rootObject.ClientCreation.nationality.NonResidentIndian == "Yes")
+                    {
+                        clientCreation.nationality = "Non Resident Indian";
+                    }
+                    else if (rootObject.ClientCreation.nationality.ForeignNationalwithIndianOrigin == "Yes")
+                    {
+                        clientCreation.nationality = "Foreign National with Indian Origin";
+                    }
+                    else if (rootObject.ClientCreation.nationality.PersonofIndianOrigin == "Yes")
+                    {
+                        clientCreation.nationality = "Person of Indian Origin";
+                    }
+                    else if (rootObject.ClientCreation.nationality.ForeignNational == "Yes")
+                    {
+                        clientCreation.nationality = "Foreign National";
+                    }
+                    if (rootObject.ClientCreation.identification.AadharCard == "Yes")
+                    {
+                        clientCreation.IdProof = "Aadhar Card";
+                        clientCreation.uidNo = rootObject.ClientCreation.identification.Number.ToString().Trim();
+                    }
+                    else if (rootObject.ClientCreation.identification.PANCard == "Yes")
+                    {
+                        clientCreation.IdProof = "PAN Card";
+                    }
+                    else if (rootObject.ClientCreation.identification.Passport == "Yes")
+                    {
+                        clientCreation.IdProof = "Passport";
+                        clientCreation.passportNumber = rootObject.ClientCreation.identification.Number.ToString().Trim();
+                    }
+                    else if (rootObject.ClientCreation.identification.DrivingLicense == "Yes")
+                    {
+                        clientCreation.IdProof = "Driving License";
+                    }
+                    else if (rootObject.ClientCreation.identification.VotersIdentityCard == "Yes")
+                    {
+                        clientCreation.IdProof = "Voter's Identity Card";
+                    }
+                    // Each band is sent as its upper limit; the open band above 20L as 2500000.
+                    if (rootObject.ClientCreation.annualIncome.upto1L == "Yes")
+                    {
+                        clientCreation.annualIncome = "100000";
+                    }
+                    else if (rootObject.ClientCreation.annualIncome.upto5L == "Yes" || rootObject.ClientCreation.annualIncome._1Lto5L == "Yes")
+                    {
+                        clientCreation.annualIncome = "500000";
+                    }
+                    else if (rootObject.ClientCreation.annualIncome._5Lto10L == "Yes")
+                    {
+                        clientCreation.annualIncome = "1000000";
+                    }
+                    else if (rootObject.ClientCreation.annualIncome._10Lto20L == "Yes")
+                    {
+                        clientCreation.annualIncome = "2000000";
+                    }
+                    else if (rootObject.ClientCreation.annualIncome._20L == "Yes")
+                    {
+                        clientCreation.annualIncome = "2500000";
+                    }
+                    // The ticked occupation is decoded through the "Occupation" category.
+                    string occupation = string.Empty;
+                    if (rootObject.ClientCreation.occupation.GovernmentEmployee == "Yes" || rootObject.ClientCreation.occupation.PrivateService == "Yes")
+                    {
+                        occupation = "Salaried";
+                    }
+                    else if (rootObject.ClientCreation.occupation.Business == "Yes")
+                    {
+                        occupation = "Business";
+                    }
+                    else if (rootObject.ClientCreation.occupation.CA == "Yes" || rootObject.ClientCreation.occupation.Doctor == "Yes" || rootObject.ClientCreation.occupation.Lawyer == "Yes")
+                    {
+                        occupation = "Professional";
+                    }
+                    else if (rootObject.ClientCreation.occupation.Housewife == "Yes")
+                    {
+                        occupation = "Housewife";
+                    }
+                    else if (rootObject.ClientCreation.occupation.Retired == "Yes")
+                    {
+                        occupation = "Retired";
+                    }
+                    else if (rootObject.ClientCreation.occupation.Other == "Yes")
+                    {
+                        occupation = "Others";
+                    }
+                    clientCreation.occupation = DBhelpercs.GetDecodeValue_ByCategory("Occupation", occupation);
+                    if (rootObject.ClientCreation.educationalQualification.Matric == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Matric";
+                    }
+                    else if (rootObject.ClientCreation.educationalQualification.Graduate == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Graduate";
+                    }
+                    else if (rootObject.ClientCreation.educationalQualification.PostGraduate == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Post Graduate";
+                    }
+                    else if (rootObject.ClientCreation.educationalQualification.Diploma == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Diploma";
+                    }
+                    else if (rootObject.ClientCreation.educationalQualification.ProfessionalDegree == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Professional Degree";
+                    }
+                    else if (rootObject.ClientCreation.educationalQualification.Other == "Yes")
+                    {
+                        clientCreation.educationalQualification = "Other";
+                    }
+                    clientCreation.panNo = rootObject.ClientCreation.PANNo.ToString().Trim();
+                    clientCreation.GSTIN = rootObject.ClientCreation.GSTIN.ToString().Trim();
+                    if (rootObject.ClientCreation.GSTRegistrationStatus.Consumer == "Yes")
+                    {
+                        clientCreation.GSTRegistrationStatus = "Consumers";
+                    }
+                    else if (rootObject.ClientCreation.GSTRegistrationStatus.RegisteredDealer == "Yes")
+                    {
+                        clientCreation.GSTRegistrationStatus = "Registered";
+                    }
+                    else if (rootObject.ClientCreation.GSTRegistrationStatus.CompoundingDealer == "Yes")
+                    {
+                        clientCreation.GSTRegistrationStatus = "Compounding Dealer";
+                    }
+                    // The form has one correspondence address, sent as both home and mailing.
+                    clientCreation.sameAsHomeAddress = "1";
+                    clientCreation.mailingAddressLine1 = rootObject.ClientCreation.Address.CorrespondenceAddress.ToString().Trim();
+                    clientCreation.mailingAddressLine2 = rootObject.ClientCreation.Address.TownDistrict.ToString().Trim();
+                    clientCreation.mailingAddressLine3 = rootObject.ClientCreation.Address.City.ToString().Trim();
+                    clientCreation.mailingPinCode = rootObject.ClientCreation.PINCode.ToString().Trim();
+                    clientCreation.homeAddressLine1 = clientCreation.mailingAddressLine1;
+                    clientCreation.homeAddressLine2 = clientCreation.mailingAddressLine2;
+                    clientCreation.homeAddressLine3 = clientCreation.mailingAddressLine3;
+                    clientCreation.homePinCode = clientCreation.mailingPinCode;
+                    clientCreation.pinCode = clientCreation.mailingPinCode;
+                    clientCreation.primaryEmailID = rootObject.ClientCreation.EmailID.ToString().Trim();
+                    clientCreation.contactMobileNo = rootObject.ProposerDetails.MobileNumber.ToString().Trim();
+                    clientCreation.homeContactMobileNo = clientCreation.contactMobileNo;
+                    clientCreation.homeContactMobileNo2 = rootObject.ProposerDetails.AlternateNumber.ToString().Trim();
+                    clientCreation.bankAccountNo = rootObject.ClientCreation.AccountNumber.ToString().Trim();
+                    clientCreation.ifscCode = rootObject.ClientCreation.IFSCCode.ToString().Trim();
+                    // Any account type that does not contain SAVING, in any case, becomes Current.
+                    if (rootObject.ClientCreation.AccountType.ToUpper().Contains("SAVING"))
+                    {
+                        clientCreation.bankAccountType = "Saving";
+                    }
+                    else
+                    {
+                        clientCreation.bankAccountType = "Current";
+                    }
+                    activeoneRequestclass.ClientCreation = clientCreation;
+
+                    PolicyCreationRequest policyCreationRequest = new PolicyCreationRequest();
+                    policyCreationRequest.BusinessType = "New Business";
+                    policyCreationRequest.QuoteDate = DateTime.Today.ToString("dd/MM/yyyy");
+                    policyCreationRequest.Source_Name = "ATT";
+                    policyCreationRequest.businessSourceChannel = "ATT";
+                    policyCreationRequest.IsPayment = "3";
+                    policyCreationRequest.Member_Type_Code = familySize;
+                    // The form carries no product code, so ActivHealth's is fixed here; the plan
+                    // goes by the name the form gives it, with the sum insured of its block.
+                    policyCreationRequest.Product_Code = "4212";
+                    PlanType planType = rootObject.Product.PlanType;
+                    object sumInsuredBlock = null;
+                    if (planType.GoldEnhanced == "Yes")
+                    {
+                        policyCreationRequest.Plan_Code = "Gold Enhanced";
+                        sumInsuredBlock = planType.GoldEnhancedSI;
+                    }
+                    else if (planType.PlatinumEssential == "Yes")
+                    {
+                        policyCreationRequest.Plan_Code = "Platinum Essential";
+                        sumInsuredBlock = planType.PlatinumEssentialSI;
+                    }
+                    else if (planType.PlatinumEnhanced == "Yes")
+                    {
+                        policyCreationRequest.Plan_Code = "Platinum Enhanced";
+                        sumInsuredBlock = planType.PlatinumEnhancedSI;
+                    }
+                    string sumInsured = ActiveoneMapping.sumInsuredAmount(ActiveoneMapping.tickedOption(sumInsuredBlock));
+                    if (planType.Cover.Individual == "Yes")
+                    {
+                        policyCreationRequest.SumInsured_Type = "Individual";
+                    }
+                    else if (planType.Cover.FamilyFloater == "Yes")
+                    {
+                        policyCreationRequest.SumInsured_Type = "Family Floater";
+                    }
+                    if (planType.Tenure._1Year == "Yes")
+                    {
+                        policyCreationRequest.Policy_Tanure = "1";
+                    }
+                    else if (planType.Tenure._2Year == "Yes")
+                    {
+                        policyCreationRequest.Policy_Tanure = "2";
+                    }
+                    else if (planType.Tenure._3Year == "Yes")
+                    {
+                        policyCreationRequest.Policy_Tanure = "3";
+                    }
+                    policyCreationRequest.goGreen = rootObject.PolicyCreationRequest.goGreen.Email == "Yes" ? 1 : 0;
+                    if (rootObject.ProposerDetails.PoliticallyExposed.ToUpper().Trim() == "YES")
+                    {
+                        policyCreationRequest.ifPEP = "Y";
+                    }
+                    else
+                    {
+                        policyCreationRequest.ifPEP = "N";
+                    }
+                    policyCreationRequest.intermediaryCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.Code.ToString().Trim();
+                    policyCreationRequest.intermediaryBranchCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.BranchCode.ToString().Trim();
+                    policyCreationRequest.SPID = rootObject.InsuranceAdvisorReport.IntermediaryDetails.SPCode.ToString().Trim();
+                    policyCreationRequest.agentSignatureDate = rootObject.InsuranceAdvisorReport.Date.ToString().Trim();
+                    activeoneRequestclass.PolicyCreationRequest = policyCreationRequest;
+
+                    ReceiptCreation receiptCreation = activeoneMapping.receiptMapping(rootObject.PremiumPaymentDetails.Instrument, rootObject.BankAccountDetails.BankName, clientCreation.ifscCode);
+                    receiptCreation.collectionMode = ActiveoneMapping.tickedOption(rootObject.PremiumPaymentDetails);
+                    activeoneRequestclass.ReceiptCreation = receiptCreation;
+
+                    // Each slot "1" to "6" with a fullName becomes a member, numbered by its slot,
+                    // with its Health and Lifestyle section's answers; a cover the member takes
+                    // goes with the amount ticked in that cover's section.
+                    MemObj memObj = new MemObj();
+                    memObj.Member = new List<Member>();
+                    dynamic[] slots = { rootObject.MemObj.Member.MemberOne, rootObject.MemObj.Member.MemberTwo, rootObject.MemObj.Member.MemberThree, rootObject.MemObj.Member.MemberFour, rootObject.MemObj.Member.MemberFive, rootObject.MemObj.Member.MemberSix };
+                    object[] health = { rootObject.HealthandLifestyle.Section1, rootObject.HealthandLifestyle.Section2, rootObject.HealthandLifestyle.Section3, rootObject.HealthandLifestyle.Section4, rootObject.HealthandLifestyle.Section5, rootObject.HealthandLifestyle.Section6 };
+                    string[] coverNames = { "PersonalAccidentCover", "CriticalIllnessCover", "InternationalCoverageForMajorIllness", "OpdExpenses", "HospitalCashBenifit" };
+                    object[] coverSections = { rootObject.PersonalAccidentCover, rootObject.CriticalIllnessCover, rootObject.InternationalCoverageForMajorIllness, rootObject.OpdExpenses, rootObject.HospitalCashBenifit };
+                    // Habit questions: the question, its answer box and the habit it is sent as.
+                    string[,] habits = { { "CK012", "Alcohol", "ALCOHOL" }, { "CK013", "Smoking", "SMOKING" }, { "CK014", "Pan Masala", "TOBACCO" }, { "CK015", "Other", "Others" } };
+                    for (int i = 0; i < slots.Length; i++)
+                    {
+                        if (slots[i] != null && !string.IsNullOrEmpty(slots[i].fullName))
+                        {
+                            Member member = activeoneMapping.memberMapping(i + 1, slots[i], slots[i].Gender, slots[i].occupation, rootObject.NomineeDetails);
+                            member.NatureOfDuty = slots[i].NatureOfDuty;
+                            member.Designation = slots[i].Designation;
+                            member.productComponents = new List<ProductComponent> { new ProductComponent { productComponentName = "SumInsured", productComponentValue = sumInsured } };
+                            member.MemberQuestionDetails = ActiveoneMapping.questionMapping(health[i]);
+                            member.personalHabitDetail = ActiveoneMapping.habitMapping(health[i], habits);
+                            member.optionalCovers = new List<OptionalCover>();
+                            JObject slot = JObject.FromObject(slots[i]);
+                            for (int c = 0; c < coverNames.Length; c++)
+                            {
+                                if ((string)slot[coverNames[c]] == "Yes")
+                                {
+                                    member.optionalCovers.Add(new OptionalCover { optionalCoverName = coverNames[c], optionalCoverValue = ActiveoneMapping.sumInsuredAmount(ActiveoneMapping.tickedOption(coverSections[c])), CoverPartCode = "", CoverPartValue = "" });
+                                }
+                            }
+                            memObj.Member.Add(member);
+                        }
+                    }
+                    activeoneRequestclass.MemObj = memObj;
+                    activeoneRequestclass.PreviousPolicyDetails = ActiveoneMapping.previousPolicyMapping(new dynamic[] { rootObject.PreviousCurrentInsuranceDetails.Member.MemberOne, rootObject.PreviousCurrentInsuranceDetails.Member.MemberTwo, rootObject.PreviousCurrentInsuranceDetails.Member.MemberThree, rootObject.PreviousCurrentInsuranceDetails.Member.MemberFour, rootObject.PreviousCurrentInsuranceDetails.Member.MemberFive, rootObject.PreviousCurrentInsuranceDetails.Member.MemberSix }, rootObject.PreviousCurrentInsuranceDetails.ExistingInsurance.Yes);
+
+                    return activeoneMapping.postQuote(ActivOneUrl, activeoneRequestclass);
+                }
+                else
+                {
+                    // This branch is reached only when both relationships are null or empty.
+                    if (string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship))
+                    {
+                        response = creatersponse("", "Valtevex failure - Relationship Code for Payment Details is not Valid or Empty", "Error Occured in processing...!");
+                    }
+                    else
+                    {
+                        response = creatersponse("", "Valtevex failure - Member Relationship Code for member is not Valid or Empty", "Error Occured in processing...!");
+                    }
+                    return response;
+                }
+            }
+            catch (Exception)
+            {
+                // Every exception inside the try gives this same reply, as in activsecureMapping.
+                response = creatersponse("", "Valtevex failure - Data level Error Occured", "Error Occured in processing...!");
+                return response;
+            }
+        }
     }
 }
