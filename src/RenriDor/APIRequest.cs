@@ -89,6 +89,9 @@ namespace RenriDor
                     StreamReader streamReader = new StreamReader(response.GetResponseStream());
                     var response_text = streamReader.ReadToEnd();
                     responseXML = response_text;
+                    // Closing the response releases its connection: only two connections to a
+                    // host are open at once by default, so one left open stalls the third request.
+                    response.Close();
                     return true;
                 }
                 catch (WebException ex)
