@@ -106,23 +106,10 @@ namespace RenriDor
             {
                 if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.MemberOne.RelationshipwithProposer))
                 {
-                    ClientCreation clientCreation = new ClientCreation();
-                    clientCreation.AccountType = "PRIMARY";
+                    ClientCreation clientCreation = activeoneMapping.clientMapping(rootObject);
                     clientCreation.firstName = rootObject.ClientCreation.firstName.ToString().Trim();
                     clientCreation.middleName = rootObject.ClientCreation.middleName.ToString().Trim();
                     clientCreation.lastName = rootObject.ClientCreation.lastName.ToString().Trim();
-                    if (rootObject.ClientCreation.gender.Male == "Yes")
-                    {
-                        clientCreation.salutation = "Mr";
-                        clientCreation.gender = "M";
-                    }
-                    else if (rootObject.ClientCreation.gender.Female == "Yes")
-                    {
-                        clientCreation.salutation = "Mrs";
-                        clientCreation.gender = "F";
-                    }
-                    convertDateTime(rootObject.ClientCreation.dateofBirth.ToString().Trim(), ref result);
-                    clientCreation.dateofBirth = result;
                     if (rootObject.ClientCreation.maritalStatus.Single == "Yes")
                     {
                         clientCreation.maritalStatus = "Single";
@@ -257,20 +244,6 @@ namespace RenriDor
                     {
                         clientCreation.educationalQualification = "Other";
                     }
-                    clientCreation.panNo = rootObject.ClientCreation.PANNo.ToString().Trim();
-                    clientCreation.GSTIN = rootObject.ClientCreation.GSTIN.ToString().Trim();
-                    if (rootObject.ClientCreation.GSTRegistrationStatus.Consumer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Consumers";
-                    }
-                    else if (rootObject.ClientCreation.GSTRegistrationStatus.RegisteredDealer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Registered";
-                    }
-                    else if (rootObject.ClientCreation.GSTRegistrationStatus.CompoundingDealer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Compounding Dealer";
-                    }
                     // The form has one correspondence address, sent as both home and mailing.
                     clientCreation.sameAsHomeAddress = "1";
                     clientCreation.mailingAddressLine1 = rootObject.ClientCreation.Address.CorrespondenceAddress.ToString().Trim();
@@ -283,9 +256,6 @@ namespace RenriDor
                     clientCreation.homePinCode = clientCreation.mailingPinCode;
                     clientCreation.pinCode = clientCreation.mailingPinCode;
                     clientCreation.primaryEmailID = rootObject.ClientCreation.EmailID.ToString().Trim();
-                    clientCreation.contactMobileNo = rootObject.ProposerDetails.MobileNumber.ToString().Trim();
-                    clientCreation.homeContactMobileNo = clientCreation.contactMobileNo;
-                    clientCreation.homeContactMobileNo2 = rootObject.ProposerDetails.AlternateNumber.ToString().Trim();
                     clientCreation.bankAccountNo = rootObject.ClientCreation.AccountNumber.ToString().Trim();
                     clientCreation.ifscCode = rootObject.ClientCreation.IFSCCode.ToString().Trim();
                     // Any account type that does not contain SAVING, in any case, becomes Current.
@@ -299,16 +269,9 @@ namespace RenriDor
                     }
                     activeoneRequestclass.ClientCreation = clientCreation;
 
-                    PolicyCreationRequest policyCreationRequest = new PolicyCreationRequest();
-                    policyCreationRequest.BusinessType = "New Business";
-                    policyCreationRequest.QuoteDate = DateTime.Today.ToString("dd/MM/yyyy");
-                    policyCreationRequest.Source_Name = "ATT";
-                    policyCreationRequest.businessSourceChannel = "ATT";
-                    policyCreationRequest.IsPayment = "3";
-                    policyCreationRequest.Member_Type_Code = familySize;
                     // The form carries no product code, so ActivHealth's is fixed here; the plan
                     // goes by the name the form gives it, with the sum insured of its block.
-                    policyCreationRequest.Product_Code = "4212";
+                    PolicyCreationRequest policyCreationRequest = activeoneMapping.policyMapping(rootObject, familySize, "4212");
                     PlanType planType = rootObject.Product.PlanType;
                     object sumInsuredBlock = null;
                     if (planType.GoldEnhanced == "Yes")
@@ -327,38 +290,6 @@ namespace RenriDor
                         sumInsuredBlock = planType.PlatinumEnhancedSI;
                     }
                     string sumInsured = ActiveoneMapping.sumInsuredAmount(ActiveoneMapping.tickedOption(sumInsuredBlock));
-                    if (planType.Cover.Individual == "Yes")
-                    {
-                        policyCreationRequest.SumInsured_Type = "Individual";
-                    }
-                    else if (planType.Cover.FamilyFloater == "Yes")
-                    {
-                        policyCreationRequest.SumInsured_Type = "Family Floater";
-                    }
-                    if (planType.Tenure._1Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "1";
-                    }
-                    else if (planType.Tenure._2Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "2";
-                    }
-                    else if (planType.Tenure._3Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "3";
-                    }
-                    policyCreationRequest.goGreen = rootObject.PolicyCreationRequest.goGreen.Email == "Yes" ? 1 : 0;
-                    if (rootObject.ProposerDetails.PoliticallyExposed.ToUpper().Trim() == "YES")
-                    {
-                        policyCreationRequest.ifPEP = "Y";
-                    }
-                    else
-                    {
-                        policyCreationRequest.ifPEP = "N";
-                    }
-                    policyCreationRequest.intermediaryCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.Code.ToString().Trim();
-                    policyCreationRequest.intermediaryBranchCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.BranchCode.ToString().Trim();
-                    policyCreationRequest.SPID = rootObject.InsuranceAdvisorReport.IntermediaryDetails.SPCode.ToString().Trim();
                     policyCreationRequest.agentSignatureDate = rootObject.InsuranceAdvisorReport.Date.ToString().Trim();
                     activeoneRequestclass.PolicyCreationRequest = policyCreationRequest;
 

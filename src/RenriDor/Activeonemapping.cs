@@ -112,25 +112,12 @@ namespace RenriDor
             {
                 if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.Choice1.RelationshipwithProposer))
                 {
-                    ClientCreation clientCreation = new ClientCreation();
-                    clientCreation.AccountType = "PRIMARY";
+                    ClientCreation clientCreation = clientMapping(rootObject);
                     // Whitespace runs in the name collapse to one space, and the whole name goes
                     // into firstName.
                     clientCreation.firstName = System.Text.RegularExpressions.Regex.Replace(rootObject.ClientCreation.fullName.ToString(), @"\s+", " ");
                     clientCreation.middleName = "";
                     clientCreation.lastName = "";
-                    if (rootObject.ClientCreation.gender.Male == "Yes")
-                    {
-                        clientCreation.salutation = "Mr";
-                        clientCreation.gender = "M";
-                    }
-                    else if (rootObject.ClientCreation.gender.Female == "Yes")
-                    {
-                        clientCreation.salutation = "Mrs";
-                        clientCreation.gender = "F";
-                    }
-                    convertDateTime(rootObject.ClientCreation.dateofBirth.ToString().Trim(), ref result);
-                    clientCreation.dateofBirth = result;
                     if (rootObject.ClientCreation.maritalStatus.Single == "Yes")
                     {
                         clientCreation.maritalStatus = "Single";
@@ -205,20 +192,6 @@ namespace RenriDor
                         occupation = "Others";
                     }
                     clientCreation.occupation = DBhelpercs.GetDecodeValue_ByCategory("Occupation", occupation);
-                    clientCreation.panNo = rootObject.ClientCreation.PANNo.ToString().Trim();
-                    clientCreation.GSTIN = rootObject.ClientCreation.GSTIN.ToString().Trim();
-                    if (rootObject.ClientCreation.GSTRegistrationStatus.Consumer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Consumers";
-                    }
-                    else if (rootObject.ClientCreation.GSTRegistrationStatus.RegisteredDealer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Registered";
-                    }
-                    else if (rootObject.ClientCreation.GSTRegistrationStatus.CompoundingDealer == "Yes")
-                    {
-                        clientCreation.GSTRegistrationStatus = "Compounding Dealer";
-                    }
                     // The mailing address is the form's Address and the home address its
                     // Permanent Address.
                     clientCreation.mailingAddressLine1 = rootObject.ClientCreation.Address.Line1.ToString().Trim();
@@ -231,9 +204,6 @@ namespace RenriDor
                     clientCreation.homeAddressLine3 = rootObject.ClientCreation.PermanentAddress.City.ToString().Trim();
                     clientCreation.homePinCode = rootObject.ClientCreation.PermanentAddress.PINCode.ToString().Trim();
                     clientCreation.sameAsHomeAddress = clientCreation.homeAddressLine1 == clientCreation.mailingAddressLine1 && clientCreation.homePinCode == clientCreation.mailingPinCode ? "1" : "0";
-                    clientCreation.contactMobileNo = rootObject.ProposerDetails.MobileNumber.ToString().Trim();
-                    clientCreation.homeContactMobileNo = clientCreation.contactMobileNo;
-                    clientCreation.homeContactMobileNo2 = rootObject.ProposerDetails.AlternateNumber.ToString().Trim();
                     clientCreation.bankAccountNo = rootObject.ClientCreation.bankAccountNo.ToString().Trim();
                     clientCreation.ifscCode = rootObject.ClientCreation.ifscCode.ToString().Trim();
                     // Any account type that does not contain SAVING, in any case, becomes Current.
@@ -247,16 +217,9 @@ namespace RenriDor
                     }
                     activeoneRequestclass.ClientCreation = clientCreation;
 
-                    PolicyCreationRequest policyCreationRequest = new PolicyCreationRequest();
-                    policyCreationRequest.BusinessType = "New Business";
-                    policyCreationRequest.QuoteDate = DateTime.Today.ToString("dd/MM/yyyy");
-                    policyCreationRequest.Source_Name = "ATT";
-                    policyCreationRequest.businessSourceChannel = "ATT";
-                    policyCreationRequest.IsPayment = "3";
-                    policyCreationRequest.Member_Type_Code = familySize;
                     // The form carries no product code, so ActivOne's is fixed here; the plan
                     // goes by the name the form gives it, with the sum insured of its block.
-                    policyCreationRequest.Product_Code = "4211";
+                    PolicyCreationRequest policyCreationRequest = policyMapping(rootObject, familySize, "4211");
                     global::PlanType planType = rootObject.Product.PlanType;
                     object sumInsuredBlock = null;
                     if (planType.MAX == "Yes")
@@ -295,38 +258,6 @@ namespace RenriDor
                         sumInsuredBlock = planType.MAXPlusSI;
                     }
                     string sumInsured = sumInsuredAmount(tickedOption(sumInsuredBlock));
-                    if (planType.Cover.Individual == "Yes")
-                    {
-                        policyCreationRequest.SumInsured_Type = "Individual";
-                    }
-                    else if (planType.Cover.FamilyFloater == "Yes")
-                    {
-                        policyCreationRequest.SumInsured_Type = "Family Floater";
-                    }
-                    if (planType.Tenure._1Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "1";
-                    }
-                    else if (planType.Tenure._2Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "2";
-                    }
-                    else if (planType.Tenure._3Year == "Yes")
-                    {
-                        policyCreationRequest.Policy_Tanure = "3";
-                    }
-                    policyCreationRequest.goGreen = rootObject.PolicyCreationRequest.goGreen.Email == "Yes" ? 1 : 0;
-                    if (rootObject.ProposerDetails.PoliticallyExposed.ToUpper().Trim() == "YES")
-                    {
-                        policyCreationRequest.ifPEP = "Y";
-                    }
-                    else
-                    {
-                        policyCreationRequest.ifPEP = "N";
-                    }
-                    policyCreationRequest.intermediaryCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.Code.ToString().Trim();
-                    policyCreationRequest.intermediaryBranchCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.BranchCode.ToString().Trim();
-                    policyCreationRequest.SPID = rootObject.InsuranceAdvisorReport.IntermediaryDetails.SPCode.ToString().Trim();
                     activeoneRequestclass.PolicyCreationRequest = policyCreationRequest;
 
                     activeoneRequestclass.ReceiptCreation = receiptMapping(rootObject.PremiumPaymentDetails.Instrument, rootObject.BankAccountDetails.BankName, clientCreation.ifscCode);
@@ -390,6 +321,98 @@ namespace RenriDor
                 response = creatersponse("", "Valtevex failure - Data level Error Occured", "Error Occured in processing...!");
                 return response;
             }
+        }
+
+        /// <summary>
+        /// The client fields that the ActivOne and ActivHealth forms share, read from the form as
+        /// dynamic: salutation and gender, date of birth, PAN, GSTIN and GST status, and the
+        /// proposer's mobile numbers.
+        /// </summary>
+        internal ClientCreation clientMapping(dynamic rootObject)
+        {
+            ClientCreation clientCreation = new ClientCreation();
+            clientCreation.AccountType = "PRIMARY";
+            if (rootObject.ClientCreation.gender.Male == "Yes")
+            {
+                clientCreation.salutation = "Mr";
+                clientCreation.gender = "M";
+            }
+            else if (rootObject.ClientCreation.gender.Female == "Yes")
+            {
+                clientCreation.salutation = "Mrs";
+                clientCreation.gender = "F";
+            }
+            convertDateTime(rootObject.ClientCreation.dateofBirth.ToString().Trim(), ref result);
+            clientCreation.dateofBirth = result;
+            clientCreation.panNo = rootObject.ClientCreation.PANNo.ToString().Trim();
+            clientCreation.GSTIN = rootObject.ClientCreation.GSTIN.ToString().Trim();
+            if (rootObject.ClientCreation.GSTRegistrationStatus.Consumer == "Yes")
+            {
+                clientCreation.GSTRegistrationStatus = "Consumers";
+            }
+            else if (rootObject.ClientCreation.GSTRegistrationStatus.RegisteredDealer == "Yes")
+            {
+                clientCreation.GSTRegistrationStatus = "Registered";
+            }
+            else if (rootObject.ClientCreation.GSTRegistrationStatus.CompoundingDealer == "Yes")
+            {
+                clientCreation.GSTRegistrationStatus = "Compounding Dealer";
+            }
+            clientCreation.contactMobileNo = rootObject.ProposerDetails.MobileNumber.ToString().Trim();
+            clientCreation.homeContactMobileNo = clientCreation.contactMobileNo;
+            clientCreation.homeContactMobileNo2 = rootObject.ProposerDetails.AlternateNumber.ToString().Trim();
+            return clientCreation;
+        }
+
+        /// <summary>
+        /// The policy fields that the ActivOne and ActivHealth forms share, read from the form as
+        /// dynamic: the values fixed as in activsecureMapping, Member_Type_Code from familySize,
+        /// cover, tenure, goGreen, PEP and the intermediary.
+        /// </summary>
+        internal PolicyCreationRequest policyMapping(dynamic rootObject, string familySize, string productCode)
+        {
+            PolicyCreationRequest policyCreationRequest = new PolicyCreationRequest();
+            policyCreationRequest.BusinessType = "New Business";
+            policyCreationRequest.QuoteDate = DateTime.Today.ToString("dd/MM/yyyy");
+            policyCreationRequest.Source_Name = "ATT";
+            policyCreationRequest.businessSourceChannel = "ATT";
+            policyCreationRequest.IsPayment = "3";
+            policyCreationRequest.Member_Type_Code = familySize;
+            policyCreationRequest.Product_Code = productCode;
+            dynamic planType = rootObject.Product.PlanType;
+            if (planType.Cover.Individual == "Yes")
+            {
+                policyCreationRequest.SumInsured_Type = "Individual";
+            }
+            else if (planType.Cover.FamilyFloater == "Yes")
+            {
+                policyCreationRequest.SumInsured_Type = "Family Floater";
+            }
+            if (planType.Tenure._1Year == "Yes")
+            {
+                policyCreationRequest.Policy_Tanure = "1";
+            }
+            else if (planType.Tenure._2Year == "Yes")
+            {
+                policyCreationRequest.Policy_Tanure = "2";
+            }
+            else if (planType.Tenure._3Year == "Yes")
+            {
+                policyCreationRequest.Policy_Tanure = "3";
+            }
+            policyCreationRequest.goGreen = rootObject.PolicyCreationRequest.goGreen.Email == "Yes" ? 1 : 0;
+            if (rootObject.ProposerDetails.PoliticallyExposed.ToUpper().Trim() == "YES")
+            {
+                policyCreationRequest.ifPEP = "Y";
+            }
+            else
+            {
+                policyCreationRequest.ifPEP = "N";
+            }
+            policyCreationRequest.intermediaryCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.Code.ToString().Trim();
+            policyCreationRequest.intermediaryBranchCode = rootObject.InsuranceAdvisorReport.IntermediaryDetails.BranchCode.ToString().Trim();
+            policyCreationRequest.SPID = rootObject.InsuranceAdvisorReport.IntermediaryDetails.SPCode.ToString().Trim();
+            return policyCreationRequest;
         }
 
         /// <summary>
