@@ -32,6 +32,7 @@ namespace RenriDor
             binding.MaxBufferSize = 64 * 1024 * 1024;
             binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
             host.AddServiceEndpoint(typeof(IService1), binding, "");
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.PerCall;
             host.Open();
             return host;
         }

@@ -20,7 +20,7 @@ namespace RenriDor.Tests
                 businessType = "New Business",
                 proposalFileName = "proposal.pdf",
                 proposalForm = Convert.ToBase64String(Encoding.UTF8.GetBytes(proposal)),
-                previousPolicy = policies.Select(policy => new { fileName = "policy.pdf", policyCopy = Convert.ToBase64String(Encoding.UTF8.GetBytes(policy)), insurerName = "Star Health" }),
+                previousPolicy = policies.Length == 0 ? null : policies.Select(policy => new { fileName = "policy.pdf", policyCopy = Convert.ToBase64String(Encoding.UTF8.GetBytes(policy)), insurerName = "Star Health" }),
             }), "application/json");
         }
 
@@ -34,6 +34,16 @@ namespace RenriDor.Tests
 
             Assert.Equal(form, (string)reply["Newbusiness"]);
             Assert.Equal(new[] { policy }, reply["port"].Select(read => (string)read));
+        }
+
+        [Fact]
+        public void NextProposalGetsNoneOfTheLastOnesPreviousPolicies()
+        {
+            Encrypt(StandIns.Data("ActivSecureForm.json"), StandIns.Data("PreviousPolicy.json"));
+
+            JObject reply = JObject.Parse(Encrypt(StandIns.Data("ActivOneForm.json")));
+
+            Assert.Empty(reply["port"].Children());
         }
 
         [Fact]
