@@ -56,6 +56,24 @@ namespace RenriDor.Tests
         }
 
         [Fact]
+        public void EachComponentOfAMemberKeepsItsOwnQuestions()
+        {
+            AssertQuoted(StandIns.Post("/ActivSecure", StandIns.Readout("ActivSecureForm.json", form =>
+            {
+                form["Plan details"]["Critical Illness Cover"]["Plan 1"] = "Yes";
+                form["MemObj"]["Member"]["1"]["SumInsuredforCriticalIllnessCover"] = "300000";
+                form["Health and Lifestyle"]["1"]["Personal Accident Cover"]["181220709022021"] = "YES";
+            }), "text/plain"));
+
+            JToken components = Sent("/policy_nb/Pre/activesecure")["MemObj"]["Member"][0]["MemberproductComponents"];
+            Assert.Equal(2, components.Count());
+            foreach (JToken component in components)
+            {
+                Assert.Equal(new[] { "181220709022021", "181223709022021" }, component["MemberQuestionDetails"].Select(question => (string)question["QuestionCode"]));
+            }
+        }
+
+        [Fact]
         public void FormWithBothRelationshipsEmptyGetsTheRelationshipError()
         {
             string reply = StandIns.Post("/ActivSecure", StandIns.Readout("ActivSecureForm.json", form =>

@@ -156,6 +156,7 @@ namespace RenriDor
                     StreamReader streamReader = new StreamReader(response.GetResponseStream());
                     var response_text = streamReader.ReadToEnd();
                     responseXML = response_text;
+                    response.Close();
                     return true;
                 }
                 catch (WebException ex)

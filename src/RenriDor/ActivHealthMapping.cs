@@ -96,7 +96,7 @@ namespace RenriDor
         /// Maps one ActivHealth proposal into activeoneRequestclass and posts it to ActivOneUrl
         /// (the genericFullQuote address), as ActiveoneMapping.activonemapping does for ActivOne
         /// and with its helpers: a quote number, the gateway's error message, a relationship error
-        /// when both relationships are empty, or a single generic data-level error.
+        /// when either relationship is empty, or a single generic data-level error.
         /// </summary>
         public string activhealthmapping(dynamic dynamicrequestlist)
         {
@@ -104,7 +104,7 @@ namespace RenriDor
             ValtevexActivHealthResponse rootObject = JsonConvert.DeserializeObject<ValtevexActivHealthResponse>(dynamicrequestlist.Newbusiness.ToString());
             try
             {
-                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.MemberOne.RelationshipwithProposer))
+                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) && !string.IsNullOrEmpty(rootObject.MemObj.Member.MemberOne.RelationshipwithProposer))
                 {
                     ClientCreation clientCreation = activeoneMapping.clientMapping(rootObject);
                     clientCreation.firstName = rootObject.ClientCreation.firstName.ToString().Trim();
@@ -337,7 +337,7 @@ namespace RenriDor
                 }
                 else
                 {
-                    // This branch is reached only when both relationships are null or empty.
+                    // This branch is reached when either relationship is null or empty.
                     if (string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship))
                     {
                         response = creatersponse("", "Valtevex failure - Relationship Code for Payment Details is not Valid or Empty", "Error Occured in processing...!");

@@ -100,7 +100,7 @@ namespace RenriDor
         /// Maps one ActivOne proposal into activeoneRequestclass, posts it to ActivOneUrl and
         /// returns the reply built by creatersponse, step for step as
         /// ActivsecureMapping.activsecureMapping: a quote number, the gateway's error message, a
-        /// relationship error when both relationships are empty, or a single generic data-level
+        /// relationship error when either relationship is empty, or a single generic data-level
         /// error from the catch.
         /// </summary>
         public string activonemapping(dynamic dynamicrequestlist)
@@ -110,7 +110,7 @@ namespace RenriDor
             AttributamActiveOneResponse rootObject = JsonConvert.DeserializeObject<AttributamActiveOneResponse>(dynamicrequestlist.Newbusiness.ToString());
             try
             {
-                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.Choice1.RelationshipwithProposer))
+                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) && !string.IsNullOrEmpty(rootObject.MemObj.Member.Choice1.RelationshipwithProposer))
                 {
                     ClientCreation clientCreation = clientMapping(rootObject);
                     // Whitespace runs in the name collapse to one space, and the whole name goes
@@ -303,7 +303,7 @@ namespace RenriDor
                 }
                 else
                 {
-                    // This branch is reached only when both relationships are null or empty.
+                    // This branch is reached when either relationship is null or empty.
                     if (string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship))
                     {
                         response = creatersponse("", "Valtevex failure - Relationship Code for Payment Details is not Valid or Empty", "Error Occured in processing...!");

@@ -13,7 +13,7 @@ namespace RenriDor
         /// <summary>
         /// Maps one new-business proposal into ActivsecureReq, posts it to ActivSecureUrl and
         /// returns the reply built by activeoneMapping.creatersponse. There are three kinds of
-        /// reply: a quote number, a relationship error when both relationships are empty, and a
+        /// reply: a quote number, a relationship error when either relationship is empty, and a
         /// single generic data-level error from the catch. The generic error is returned for any
         /// exception inside the try, so the exception detail never reaches the caller.
         /// </summary>
@@ -31,11 +31,8 @@ namespace RenriDor
             ValtevexActivsecureResponse rootObject = JsonConvert.DeserializeObject<ValtevexActivsecureResponse>(dynamicrequestlist.Newbusiness.ToString());
             try
             {
-                // Mapping goes ahead when at least one of the two relationships is non-empty. If
-                // the member relationship is set but Instrument.Relationship is null, this test
-                // passes and the ToString call in the receipt section then throws, ending in the
-                // catch.
-                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) || !string.IsNullOrEmpty(rootObject.MemObj.Member.Choice1.RelationshipwithProposer))
+                // Mapping goes ahead only when both relationships are non-empty.
+                if (!string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship) && !string.IsNullOrEmpty(rootObject.MemObj.Member.Choice1.RelationshipwithProposer))
                 {
 
                     // All five personal accident plans set the same flag, "4111". The flag only
@@ -828,6 +825,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice1.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -929,6 +927,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice1.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1043,6 +1042,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice1.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1144,6 +1144,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice1.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1254,12 +1255,12 @@ namespace RenriDor
                         member.First_Name = rootObject.MemObj.Member.Choice2.fullName;
                         member.Middle_Name = "";
                         member.Last_Name = "";
-                        if (rootObject.MemObj.Member.Choice2.Gender.ToUpper() == "MALE")
+                        if (rootObject.MemObj.Member.Choice2.Gender.ToUpper().Trim() == "MALE")
                         {
                             member.Gender = "M";
                             member.Salutation = "Mr";
                         }
-                        else if (rootObject.MemObj.Member.Choice2.Gender.ToUpper() == "FEMALE")
+                        else if (rootObject.MemObj.Member.Choice2.Gender.ToUpper().Trim() == "FEMALE")
                         {
                             member.Gender = "F";
                             member.Salutation = "Mrs";
@@ -1465,6 +1466,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice2.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1562,6 +1564,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice2.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1669,6 +1672,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice2.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1766,6 +1770,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice2.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -1867,8 +1872,8 @@ namespace RenriDor
                     {
                         member = new secureMember();
                         member.MemberNo = "3";
-                        // The salutation stays empty for this slot, because the gender block below
-                        // sets only Gender.
+                        // The salutation starts empty and is overwritten only when gender is Male
+                        // or Female.
                         member.Salutation = "";
                         member.First_Name = rootObject.MemObj.Member.Choice3.fullName;
                         member.Middle_Name = "";
@@ -1876,10 +1881,12 @@ namespace RenriDor
                         if (rootObject.MemObj.Member.Choice3.Gender.ToUpper().Trim() == "MALE")
                         {
                             member.Gender = "M";
+                            member.Salutation = "Mr";
                         }
                         else if (rootObject.MemObj.Member.Choice3.Gender.ToUpper().Trim() == "FEMALE")
                         {
                             member.Gender = "F";
+                            member.Salutation = "Mrs";
                         }
                         else if (rootObject.MemObj.Member.Choice3.Gender.ToUpper().Trim() == "")
                         {
@@ -2079,6 +2086,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice3.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2176,6 +2184,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice3.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2283,6 +2292,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice3.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2380,6 +2390,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice3.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2694,6 +2705,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice4.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2791,6 +2803,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice4.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2898,6 +2911,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice4.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -2995,6 +3009,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice4.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -3311,6 +3326,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice5.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -3408,6 +3424,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice5.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -3515,6 +3532,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice5.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -3612,6 +3630,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice5.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -3929,6 +3948,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice6.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -4026,6 +4046,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice6.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -4133,6 +4154,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice6.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -4230,6 +4252,7 @@ namespace RenriDor
                             memberproductComponent.MemberQuestionDetails = new List<newMemberQuestionDetail>();
                             if (rootObject.HealthandLifestyle.Choice6.PersonalAccidentCover._181220709022021 == "YES")
                             {
+                                Member_Question_1 = new newMemberQuestionDetail();
                                 Member_Question_1.QuestionCode = "181220709022021";
                                 Member_Question_1.Answer = "1";
                                 Member_Question_1.Remarks = "";
@@ -4362,7 +4385,7 @@ namespace RenriDor
                 }
                 else
                 {
-                    // This branch is reached only when both relationships are null or empty.
+                    // This branch is reached when either relationship is null or empty.
                     if (string.IsNullOrEmpty(rootObject.PremiumPaymentDetails.Instrument.Relationship))
                     {
                         string errorList = "Relationship Code for Payment Details is not Valid or Empty";

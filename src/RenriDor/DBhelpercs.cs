@@ -20,24 +20,26 @@ namespace RenriDor
 
                 string GetDecodemaster_query = @"select[filter_code] as 'Val_retrieved' FROM[dbo].[Get_Decode_Value_By_Category] where[filter_desc] = @filter and[category] = @category";
 
-                SqlConnection con = new System.Data.SqlClient.SqlConnection(strDBconFilePath);
-                con.Open();
-                SqlCommand cmd = con.CreateCommand();
-                // A null argument is sent as DBNull, and "=" never matches NULL, so a null
-                // category or filter yields an empty string.
-                cmd.Parameters.AddWithValue("@filter", (object)filter ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("@category", (object)category ?? DBNull.Value);
-                cmd.CommandText = GetDecodemaster_query;
-                DbDataReader dr = cmd.ExecuteReader();
-                DataTable LoadTbl = new DataTable();
-                LoadTbl.Load(dr);
-
-                // Only the first row is read; with no ORDER BY, which row wins among duplicates
-                // depends on the database.
-                if (LoadTbl.Rows.Count > 0)
+                using (SqlConnection con = new System.Data.SqlClient.SqlConnection(strDBconFilePath))
                 {
-                    // A NULL code comes back as DBNull, whose ToString gives an empty string.
-                    decode_val = LoadTbl.Rows[0]["Val_retrieved"].ToString();
+                    con.Open();
+                    SqlCommand cmd = con.CreateCommand();
+                    // A null argument is sent as DBNull, and "=" never matches NULL, so a null
+                    // category or filter yields an empty string.
+                    cmd.Parameters.AddWithValue("@filter", (object)filter ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@category", (object)category ?? DBNull.Value);
+                    cmd.CommandText = GetDecodemaster_query;
+                    DbDataReader dr = cmd.ExecuteReader();
+                    DataTable LoadTbl = new DataTable();
+                    LoadTbl.Load(dr);
+
+                    // Only the first row is read; with no ORDER BY, which row wins among duplicates
+                    // depends on the database.
+                    if (LoadTbl.Rows.Count > 0)
+                    {
+                        // A NULL code comes back as DBNull, whose ToString gives an empty string.
+                        decode_val = LoadTbl.Rows[0]["Val_retrieved"].ToString();
+                    }
                 }
             }
             catch (Exception ex)
@@ -62,22 +64,24 @@ namespace RenriDor
                             FROM [ABHIESBUtility].[db_owner].[PINCODEMASTER] WITH(NOLOCK)
                             WHERE [PINCODE] = @PINCODE
                             AND [PRODUCTCODE] = @PRODUCTCODE";
-                SqlConnection con = new System.Data.SqlClient.SqlConnection(strDBconFilePath);
-                con.Open();
-                SqlCommand cmd = con.CreateCommand();
-
-                cmd.Parameters.AddWithValue("@PINCODE", PINCODE);
-                cmd.Parameters.AddWithValue("@PRODUCTCODE", Productcode);
-
-
-                cmd.CommandText = GetDecodemaster_query;
-                DbDataReader dr = cmd.ExecuteReader();
-                DataTable LoadTbl = new DataTable();
-                LoadTbl.Load(dr);
-
-                if (LoadTbl.Rows.Count > 0)
+                using (SqlConnection con = new System.Data.SqlClient.SqlConnection(strDBconFilePath))
                 {
-                    decode_val = LoadTbl.Rows[0]["Val_retrieved"].ToString();
+                    con.Open();
+                    SqlCommand cmd = con.CreateCommand();
+
+                    cmd.Parameters.AddWithValue("@PINCODE", PINCODE);
+                    cmd.Parameters.AddWithValue("@PRODUCTCODE", Productcode);
+
+
+                    cmd.CommandText = GetDecodemaster_query;
+                    DbDataReader dr = cmd.ExecuteReader();
+                    DataTable LoadTbl = new DataTable();
+                    LoadTbl.Load(dr);
+
+                    if (LoadTbl.Rows.Count > 0)
+                    {
+                        decode_val = LoadTbl.Rows[0]["Val_retrieved"].ToString();
+                    }
                 }
             }
             catch (Exception ex)

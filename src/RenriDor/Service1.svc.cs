@@ -24,7 +24,7 @@ namespace RenriDor
 
         System.ServiceModel.Channels.Message EncryptedReq;
         System.ServiceModel.Channels.Message Decrypted;
-        string encryptionKey = "<encryption-key>";
+        string encryptionKey = System.Configuration.ConfigurationManager.AppSettings["encryptionKey"];
         string gettokenURl = System.Configuration.ConfigurationManager.AppSettings["gettokenURl"] ?? "https://api-gateway.example/NB/Attributem_GetToken";
         string processhealthurl = System.Configuration.ConfigurationManager.AppSettings["processhealthurl"] ?? "https://api-gateway.example/NB/Attributem_Processfile";
         string gettokenURlport = System.Configuration.ConfigurationManager.AppSettings["gettokenURlport"] ?? "https://api-gateway.example/NB/Valtevex_Port_get_token";
@@ -32,11 +32,11 @@ namespace RenriDor
         string gettokenResponse = string.Empty;
         string gettokenResponseport = string.Empty;
 
-        string client_id = "<client-id>";
-        string client_secret = "<client-secret>";
+        string client_id = System.Configuration.ConfigurationManager.AppSettings["client_id"];
+        string client_secret = System.Configuration.ConfigurationManager.AppSettings["client_secret"];
         
-        string client_id_port = "<port-client-id>";
-        string client_secret_port = "<port-client-secret>";
+        string client_id_port = System.Configuration.ConfigurationManager.AppSettings["client_id_port"];
+        string client_secret_port = System.Configuration.ConfigurationManager.AppSettings["client_secret_port"];
         string headerkey = string.Empty;
         string headerkeyport = string.Empty;
 
@@ -159,7 +159,7 @@ namespace RenriDor
                         {
                             // The first rejected policy ends the call, and results already
                             // gathered, including new business, are not returned.
-                            Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + portencryptedresp, "application/json; charset=utf-8", Encoding.UTF8);
+                            Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + portencryptedresp, "text/plain; charset=utf-8", Encoding.UTF8);
                             return (Decrypted);
                         }
                     }
@@ -169,16 +169,17 @@ namespace RenriDor
                 }
                 else
                 {
-                    // The portability token is checked first, so its BadRequest is reported even
-                    // when the new-business result succeeded.
-                    if (gettokenResponseport.Contains("BadRequest_"))
+                    // The portability token is checked first, so its BadRequest, or any failure
+                    // when previous policies were given, is reported even when the new-business
+                    // result succeeded.
+                    if (gettokenResponseport.Contains("BadRequest_") || (attributemReq.previousPolicy != null && !gettokenResponseport.Contains("OK_")))
                     {
-                        Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + gettokenResponseport, "application/json; charset=utf-8", Encoding.UTF8);
+                        Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + gettokenResponseport, "text/plain; charset=utf-8", Encoding.UTF8);
                         return (Decrypted);
                     }
                     else if (encryptedresp.Contains("BadRequest_"))
                     {
-                        Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + encryptedresp, "application/json; charset=utf-8", Encoding.UTF8);
+                        Decrypted = WebOperationContext.Current.CreateTextResponse("Valtevex failure - " + encryptedresp, "text/plain; charset=utf-8", Encoding.UTF8);
                         return (Decrypted);
                     }
                     else if (encryptedresp.Contains("OK_"))
@@ -203,7 +204,7 @@ namespace RenriDor
             }
             else
             {
-                Decrypted = WebOperationContext.Current.CreateTextResponse(gettokenResponse, "application/json; charset=utf-8", Encoding.UTF8);
+                Decrypted = WebOperationContext.Current.CreateTextResponse(gettokenResponse, "text/plain; charset=utf-8", Encoding.UTF8);
                 return (Decrypted);
             }
         }

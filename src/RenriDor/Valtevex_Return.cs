@@ -291,8 +291,8 @@ namespace RenriDor
     }
 
     /// <summary>
-    /// Extracted record for the fourth insured member. It has no "City of Residence" and no EmailId
-    /// property, so those keys are dropped when read for this member.
+    /// Extracted record for the fourth insured member. It has no EmailId property, so that key is
+    /// dropped when read for this member.
     /// </summary>
     public class InsuredMemberFour
     {
@@ -301,6 +301,8 @@ namespace RenriDor
         public string RelationshipwithProposer { get; set; }
         public string Gender { get; set; }
         public string DateOfBirth { get; set; }
+        [JsonProperty("City of Residence")]
+        public string CityofResidence { get; set; }
         /// <summary>
         /// This is placed early in the class but binds by name like the others. Its position
         /// affects only the order of output.
