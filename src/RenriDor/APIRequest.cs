@@ -52,7 +52,7 @@ namespace RenriDor
         /// status, its response body is returned and the method returns false, so callers can read
         /// the service's own error payload.
         /// </summary>
-        public bool POSTApi(string url, string requestXML, ref string responseXML)
+        public bool POSTApi(string url, string requestJson, ref string responseXML)
         {
             try
             {
@@ -63,11 +63,10 @@ namespace RenriDor
                 request.ProtocolVersion = HttpVersion.Version11;
                 request.ContentType = "application/json";
 
-                string postData = requestXML;
                 // ContentLength must equal the UTF-8 byte count rather than the character count.
                 // Example: "é" is 1 character but 2 bytes, and a count that doesn't match the
                 // bytes written makes the write or send fail.
-                request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
+                request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(requestJson);
                 request.Timeout = 180000;
 
                 using (Stream stream = request.GetRequestStream())
@@ -76,7 +75,7 @@ namespace RenriDor
                     {
                         return false;
                     }
-                    byte[] data = System.Text.Encoding.UTF8.GetBytes(postData);
+                    byte[] data = System.Text.Encoding.UTF8.GetBytes(requestJson);
                     stream.Write(data, 0, data.Length);
                     stream.Close();
                 }
@@ -124,7 +123,7 @@ namespace RenriDor
         /// Same flow as POSTApi, but it sends Username and Password headers. It also leaves Proxy
         /// unchanged, so the default proxy settings apply.
         /// </summary>
-        public bool OmniApi(string url, string requestXML, ref string responseXML)
+        public bool OmniApi(string url, string requestJson, ref string responseXML)
         {
             try
             {
@@ -135,8 +134,7 @@ namespace RenriDor
                 request.Headers.Add("Password", "<PASSWORD>"); request.ProtocolVersion = HttpVersion.Version11;
                 request.ContentType = "application/json";
 
-                string postData = requestXML;
-                request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postData);
+                request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(requestJson);
                 request.Timeout = 180000;
 
                 using (Stream stream = request.GetRequestStream())
@@ -145,7 +143,7 @@ namespace RenriDor
                     {
                         return false;
                     }
-                    byte[] data = System.Text.Encoding.UTF8.GetBytes(postData);
+                    byte[] data = System.Text.Encoding.UTF8.GetBytes(requestJson);
                     stream.Write(data, 0, data.Length);
                     stream.Close();
                 }

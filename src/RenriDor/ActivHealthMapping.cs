@@ -14,7 +14,7 @@ namespace RenriDor
     internal partial class ActivHealthMapping
     {
         private string response = string.Empty;
-        private string ActivOneUrl = System.Configuration.ConfigurationManager.AppSettings["ActivHealthUrl"] ?? "https://quote-api.example/NB/Pre/genericFullQuote";
+        private string ActivHealthUrl = System.Configuration.ConfigurationManager.AppSettings["ActivHealthUrl"] ?? "https://quote-api.example/NB/Pre/genericFullQuote";
 
         activeoneRequestclass activeoneRequestclass = new activeoneRequestclass();
         activeoneresponse activeoneresponse = new activeoneresponse();
@@ -93,7 +93,7 @@ namespace RenriDor
         //----------------------convertDateTime end
 
         /// <summary>
-        /// Maps one ActivHealth proposal into activeoneRequestclass and posts it to ActivOneUrl
+        /// Maps one ActivHealth proposal into activeoneRequestclass and posts it to ActivHealthUrl
         /// (the genericFullQuote address), as ActiveoneMapping.activonemapping does for ActivOne
         /// and with its helpers: a quote number, the gateway's error message, a relationship error
         /// when either relationship is empty, or a single generic data-level error.
@@ -333,7 +333,7 @@ namespace RenriDor
                     activeoneRequestclass.MemObj = memObj;
                     activeoneRequestclass.PreviousPolicyDetails = ActiveoneMapping.previousPolicyMapping(new dynamic[] { rootObject.PreviousCurrentInsuranceDetails.Member.MemberOne, rootObject.PreviousCurrentInsuranceDetails.Member.MemberTwo, rootObject.PreviousCurrentInsuranceDetails.Member.MemberThree, rootObject.PreviousCurrentInsuranceDetails.Member.MemberFour, rootObject.PreviousCurrentInsuranceDetails.Member.MemberFive, rootObject.PreviousCurrentInsuranceDetails.Member.MemberSix }, rootObject.PreviousCurrentInsuranceDetails.ExistingInsurance.Yes);
 
-                    return activeoneMapping.postQuote(ActivOneUrl, activeoneRequestclass);
+                    return activeoneMapping.postQuote(ActivHealthUrl, activeoneRequestclass);
                 }
                 else
                 {

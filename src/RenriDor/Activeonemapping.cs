@@ -625,8 +625,8 @@ namespace RenriDor
         /// </summary>
         internal string postQuote(string url, activeoneRequestclass request)
         {
-            string PostXML = JsonConvert.SerializeObject(request);
-            aPI.POSTApi(url, PostXML, ref response);
+            string PostJson = JsonConvert.SerializeObject(request);
+            aPI.POSTApi(url, PostJson, ref response);
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(response);
             activeoneresponse reply = JsonConvert.DeserializeObject<activeoneresponse>(JsonConvert.SerializeXmlNode(doc));

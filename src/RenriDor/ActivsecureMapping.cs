@@ -19,10 +19,10 @@ namespace RenriDor
         /// </summary>
         public string activsecureMapping(dynamic dynamicrequestlist)
         {
-            // Gender holds the familySize header, and its only use is Member_Type_Code. The
+            // familySize holds the header of that name, and its only use is Member_Type_Code. The
             // indexer returns null when the header is absent, and that null is passed on
             // unchanged. WebOperationContext.Current is only set inside a WCF web operation.
-            string Gender = WebOperationContext.Current.IncomingRequest.Headers["familySize"];
+            string familySize = WebOperationContext.Current.IncomingRequest.Headers["familySize"];
             string PreviousInsurer = WebOperationContext.Current.IncomingRequest.Headers["previousinsurer"];
             // This runs before the try. A body without a Newbusiness node, or one that fails to
             // deserialize into ValtevexActivsecureResponse, throws out of this method instead of
@@ -86,7 +86,6 @@ namespace RenriDor
                     {
                         CancerSecureCoverplan = "4218";
                     }
-                    DBhelpercs dbhelper = new DBhelpercs();
 
 
                     // The blank object assigned here is replaced once the client section is
@@ -123,7 +122,7 @@ namespace RenriDor
                     // convertDateTime writes its output into the shared result field. Each date
                     // must be read from result straight after its own call, because every later
                     // convertDateTime call overwrites it.
-                    bool solution = convertDateTime(rootObject.ClientCreation.DOB.ToString().Trim(), ref result);
+                    convertDateTime(rootObject.ClientCreation.DOB.ToString().Trim(), ref result);
                     secureClientCreation.dateofBirth = result;
 
                     // Calling ToString on a string property that is null throws
@@ -292,7 +291,7 @@ namespace RenriDor
                     policyCreationRequest.BankName = rootObject.BankAccountDetails.BankName.ToString().Trim();
                     // Member_Type_Code takes the familySize header value read at the top of the
                     // method.
-                    policyCreationRequest.Member_Type_Code = Gender;
+                    policyCreationRequest.Member_Type_Code = familySize;
                     if (rootObject.Plandetails.PolicyTenure._1Year == "Yes")
                     {
                         policyCreationRequest.Policy_Tanure = "1";
@@ -547,7 +546,7 @@ namespace RenriDor
                     // The nominee relationship is decoded once, and the same code goes to every
                     // member's Nominee_Relationship_Code. Nominee name and contact number are
                     // likewise shared by all members.
-                    string Editrelationship = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.NomineeDetails.Relationship.ToString().Trim().Trim());
+                    string nomineeRelationship = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.NomineeDetails.Relationship.ToString().Trim());
                     ActivsecureReq.MemObj = new SecureMemObj();
 
                     SecureMemObj memObj = new SecureMemObj();
@@ -597,7 +596,7 @@ namespace RenriDor
 
                         // Relation_Code is the "Relations" decode of the member's
                         // relationship-with-proposer text.
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice1.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice1.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         // Height rules, applied in this order. First, text containing "CM" (upper
                         // case only) has that removed and the rest parsed as a whole number, so
@@ -1241,7 +1240,7 @@ namespace RenriDor
                         // is read from NomineeDetails for it.
                         member.Nominee_DOB = "01/01/1990";
 
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         // The member is added to the list only after all its fields are set. An
                         // exception anywhere above abandons the whole request through the catch.
                         memObj.Member.Add(member);
@@ -1273,7 +1272,7 @@ namespace RenriDor
                         convertDateTime(rootObject.MemObj.Member.Choice2.DateOfBirth.ToString().Trim(), ref result);
                         member.DateOfBirth = result;
 
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice2.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice2.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         if (!string.IsNullOrEmpty(rootObject.MemObj.Member.Choice2.height))
                         {
@@ -1864,7 +1863,7 @@ namespace RenriDor
                         }
 
                         member.Nominee_DOB = "01/01/1990";
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         memObj.Member.Add(member);
                     }
                     // Slot 3 is built by the same rules as member 1.
@@ -1896,7 +1895,7 @@ namespace RenriDor
                         convertDateTime(rootObject.MemObj.Member.Choice3.DateOfBirth.ToString().Trim(), ref result);
                         member.DateOfBirth = result;
 
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice3.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice3.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         if (!string.IsNullOrEmpty(rootObject.MemObj.Member.Choice3.height))
                         {
@@ -2484,7 +2483,7 @@ namespace RenriDor
                         }
 
                         member.Nominee_DOB = "01/01/1990";
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         memObj.Member.Add(member);
                     }
                     // Slot 4 is built by the same rules as member 1. Salutation is set only when
@@ -2514,7 +2513,7 @@ namespace RenriDor
                         convertDateTime(rootObject.MemObj.Member.Choice4.DateOfBirth.ToString().Trim(), ref result);
                         member.DateOfBirth = result;
 
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice4.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice4.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         if (!string.IsNullOrEmpty(rootObject.MemObj.Member.Choice4.height))
                         {
@@ -3103,7 +3102,7 @@ namespace RenriDor
                         }
 
                         member.Nominee_DOB = "01/01/1990";
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         memObj.Member.Add(member);
                     }
                     // Slot 5 is built by the same rules as member 1.
@@ -3135,7 +3134,7 @@ namespace RenriDor
                         convertDateTime(rootObject.MemObj.Member.Choice5.DateOfBirth.ToString().Trim(), ref result);
                         member.DateOfBirth = result;
 
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice5.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice5.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         if (!string.IsNullOrEmpty(rootObject.MemObj.Member.Choice5.height))
                         {
@@ -3725,7 +3724,7 @@ namespace RenriDor
                         }
 
                         member.Nominee_DOB = "01/01/1990";
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         memObj.Member.Add(member);
                     }
                     // Slot 6 is built by the same rules as member 1.
@@ -3757,7 +3756,7 @@ namespace RenriDor
                         convertDateTime(rootObject.MemObj.Member.Choice6.DateOfBirth.ToString().Trim(), ref result);
                         member.DateOfBirth = result;
 
-                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice6.RelationshipwithProposer.ToString().Trim().Trim());
+                        string relation = DBhelpercs.GetDecodeValue_ByCategory("Relations", rootObject.MemObj.Member.Choice6.RelationshipwithProposer.ToString().Trim());
                         member.Relation_Code = relation;
                         if (!string.IsNullOrEmpty(rootObject.MemObj.Member.Choice6.height))
                         {
@@ -4345,15 +4344,15 @@ namespace RenriDor
                         }
 
                         member.Nominee_DOB = "01/01/1990";
-                        member.Nominee_Relationship_Code = Editrelationship;
+                        member.Nominee_Relationship_Code = nomineeRelationship;
                         memObj.Member.Add(member);
                     }
                     // If no slot has a fullName, an empty member list is sent.
                     ActivsecureReq.MemObj = memObj;
                     // ActivsecureReq is serialized to JSON and posted, and POSTApi writes the
                     // reply text into the response field.
-                    string PostXML = JsonConvert.SerializeObject(ActivsecureReq);
-                    ApiClient.POSTApi(ActivSecureUrl, PostXML, ref response);
+                    string PostJson = JsonConvert.SerializeObject(ActivsecureReq);
+                    ApiClient.POSTApi(ActivSecureUrl, PostJson, ref response);
                     // The reply is read as XML. Text that is not well-formed XML throws
                     // XmlException and ends in the catch.
                     XmlDocument doc = new XmlDocument();
@@ -4401,10 +4400,9 @@ namespace RenriDor
                     return response;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
-                string error = ex.ToString();
                 // Every exception inside the try gives this same reply, whether it comes from a
                 // null field, a failed parse, a decode call or the post, and the exception text is
                 // not included in it.

@@ -22,7 +22,7 @@ namespace RenriDor
         private string encryptedresp = string.Empty;
         private string portencryptedresp = string.Empty;
 
-        System.ServiceModel.Channels.Message EncryptedReq;
+        System.ServiceModel.Channels.Message MappingResponse;
         System.ServiceModel.Channels.Message Decrypted;
         string encryptionKey = System.Configuration.ConfigurationManager.AppSettings["encryptionKey"];
         string gettokenURl = System.Configuration.ConfigurationManager.AppSettings["gettokenURl"] ?? "https://api-gateway.example/NB/Attributem_GetToken";
@@ -64,8 +64,8 @@ namespace RenriDor
             req = req.Trim();
             var data = JsonConvert.DeserializeObject<dynamic>(req);
             response = activeoneMapping.activonemapping(data);
-            EncryptedReq = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
-            return (EncryptedReq);
+            MappingResponse = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
+            return (MappingResponse);
         }
 
         public Message ActivHealth(Stream Request)
@@ -74,10 +74,9 @@ namespace RenriDor
             string req = str.ReadToEnd();
             req = req.Trim();
             var data = JsonConvert.DeserializeObject<dynamic>(req);
-            ValtevexActivHealthResponse valtevexActivHealthResponse = JsonConvert.DeserializeObject<ValtevexActivHealthResponse>(req);
             response = ActivHealthMapping.activhealthmapping(data);
-            EncryptedReq = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
-            return (EncryptedReq);
+            MappingResponse = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
+            return (MappingResponse);
         }
 
         public Message ActivSecure(Stream Request)
@@ -87,8 +86,8 @@ namespace RenriDor
             req = req.Trim();
             var data = JsonConvert.DeserializeObject<dynamic>(req);
             response = activsecureMapping.activsecureMapping(data);
-            EncryptedReq = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
-            return (EncryptedReq);
+            MappingResponse = WebOperationContext.Current.CreateTextResponse(response, "application/json; charset=utf-8", Encoding.UTF8);
+            return (MappingResponse);
         }
 
         /// <summary>
